@@ -1,0 +1,24 @@
+#region Using directives
+
+using System;
+using System.Windows.Forms;
+
+#endregion
+
+namespace FourierVisualisierung
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MainForm());
+        }
+
+    }
+}
