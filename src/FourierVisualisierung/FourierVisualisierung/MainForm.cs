@@ -53,7 +53,7 @@ namespace FourierVisualisierung
             funcGraph.GraphPane.Title.Text = "Zeitbereich";
             freqGraph.GraphPane.Title.Text = "Spektralbereich";
             // move 0.0 tick to the left
-            Scale.Default.ZeroLever = .5f;
+            ZedGraph.Scale.Default.ZeroLever = .5f;
 
 
             // build xlist for time domain
@@ -82,7 +82,6 @@ namespace FourierVisualisierung
             #endregion
             #region Play
             
-            numPlayfreq.SelectedIndex = 4; // Standardwert 800 HZ
 
             // Player-Stuff
             providers = new ArrayWaveProvider32[2];
@@ -94,6 +93,7 @@ namespace FourierVisualisierung
                 providers[i].Amplitude = 0.01f * trackVolume.Value;
                 providers[i].SetWaveFormat(sampleRate, 1); // 24kHz mono
             }
+            numPlayfreq.SelectedIndex = 4; // Standardwert 800 HZ
 
             /* -------------------
              * Initialize the graph 

@@ -1,0 +1,162 @@
+namespace FourierVisualisierung.Tests
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Diagnostics;
+    using System.Drawing;
+    using System.Linq;
+    using System.Threading;
+    using System.Windows.Forms;
+
+    using Xunit;
+
+    using ZedGraph;
+
+    // Drives the main window as a user does: menus by name, controls by name, the mouse through
+    // xdotool (the X server is Xvfb), and reads what is drawn from the graphs' panes.
+    public sealed class MainFormTests : IDisposable
+    {
+        private readonly MainForm form = new MainForm { StartPosition = FormStartPosition.Manual, Location = new Point(0, 300) };
+
+        public MainFormTests()
+        {
+            form.Show();
+            Pump();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+        }
+
+        private GraphPane Func => Find<ZedGraphControl>("funcGraph").GraphPane;
+
+        private GraphPane Freq => Find<ZedGraphControl>("freqGraph").GraphPane;
+
+        private NumericUpDown N => Find<NumericUpDown>("numN");
+
+        private string ArrowLabel => Freq.GraphObjList.OfType<TextObj>().Single().Text;
+
+        private T Find<T>(string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        private static IEnumerable<ToolStripMenuItem> Items(ToolStripItemCollection items)
+        {
+            return items.OfType<ToolStripMenuItem>().SelectMany(item => new[] { item }.Concat(Items(item.DropDownItems)));
+        }
+
+        private void Menu(string name)
+        {
+            Items(form.MainMenuStrip.Items).Single(item => item.Name == name).PerformClick();
+            Pump();
+        }
+
+        // curve 0: N. Schwingung, 1: Summe bis N, 2: Summe bis N-1, 3: Gesamtfunktion
+        private double At(int curve, double x)
+        {
+            return Func.CurveList[curve].Points.Single(p => p.X == x).Y;
+        }
+
+        private static void Pump(int milliseconds = 200)
+        {
+            for (var watch = Stopwatch.StartNew(); watch.ElapsedMilliseconds < milliseconds; Thread.Sleep(10))
+                Application.DoEvents();
+        }
+
+        private static void Xdo(string args)
+        {
+            using (var xdotool = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false }))
+                xdotool.WaitForExit();
+            Pump();
+        }
+
+        private void Click(Control control)
+        {
+            var at = control.PointToScreen(new Point(control.Width / 2, control.Height / 2));
+            Xdo($"mousemove {at.X} {at.Y} click 1");
+        }
+
+        [Fact]
+        public void Start_ShowsBothGraphsWithAZeroFunction()
+        {
+            Assert.Equal("Zeitbereich", Func.Title.Text);
+            Assert.Equal("Spektralbereich", Freq.Title.Text);
+            Assert.Equal(new[] { -0.5, 20.5 }, new[] { Freq.XAxis.Scale.Min, Freq.XAxis.Scale.Max });
+            Assert.Equal(2049, Func.CurveList[3].Points.Count);
+            Assert.All(Func.CurveList[3].Points, p => Assert.Equal(0, p.Y, 12));
+        }
+
+        [Fact]
+        public void Examples_SetTheCoefficientsAndTheFunction()
+        {
+            Menu("menuBeispSinus");
+            Assert.Equal(1, Freq.CurveList[2].Points[1].Y);
+            Assert.Equal(2, At(3, 0.25), 9);
+
+            Menu("menuBeispRechteck");
+            Assert.Equal(1 / 3d, Freq.CurveList[1].Points[3].Y);
+            Assert.Equal(Math.PI / 2, At(3, 0.25), 2);
+            Assert.Equal(-Math.PI / 2, At(3, 0.75), 2);
+        }
+
+        [Fact]
+        public void ChoosingN_RecomputesTheHarmonicAndTheSums()
+        {
+            Menu("menuBeispRechteck");
+            Assert.All(Func.CurveList[2].Points, p => Assert.Equal(0, p.Y, 12));
+            Click(Find<TrackBar>("trackN"));
+            Assert.NotEqual(0, N.Value);
+            Assert.Equal(Find<TrackBar>("trackN").Value, N.Value);
+
+            N.Value = 3;
+            Pump();
+            Assert.Equal(3, Find<TrackBar>("trackN").Value);
+            Assert.Equal("0.333i", ArrowLabel);
+            foreach (var x in new[] { 0.0625, 0.125, 0.25, 0.375 })
+            {
+                Assert.Equal(2 / 3d * Math.Sin(6 * Math.PI * x), At(0, x), 9);
+                Assert.Equal(2 * Math.Sin(2 * Math.PI * x), At(2, x), 9);
+                Assert.Equal(At(2, x) + At(0, x), At(1, x), 9);
+            }
+
+            // beyond the track bar and the spectrum's view
+            N.Value = 25;
+            Pump();
+            Assert.Equal(3, Find<TrackBar>("trackN").Value);
+            Assert.Empty(Freq.GraphObjList);
+            Assert.Equal(2 / 25d * Math.Sin(50 * Math.PI * 0.0625), At(0, 0.0625), 9);
+        }
+
+        [Fact]
+        public void Toggles_ShowAndHideTheCurves()
+        {
+            Click(Find<CheckBox>("toggleSchwingung"));
+            Click(Find<CheckBox>("toggleGesamt"));
+            Assert.Equal(new[] { true, false, false, false }, Func.CurveList.Select(c => c.IsVisible));
+        }
+
+        [Fact]
+        public void Settings_FormatTheLabelAndChooseWhatTheSpectrumShows()
+        {
+            Menu("oboeToolStripMenuItem");
+            N.Value = 1;
+            Pump();
+            Assert.Equal("-0.438+0.134i", ArrowLabel);
+            Menu("menuEinstellungenImagPolar");
+            Assert.Equal("0.458∠163°", ArrowLabel);
+            Menu("menuEinstImagKartesisch");
+            Assert.Equal("-0.438+0.134i", ArrowLabel);
+
+            Menu("menuEinstFreqBetrag");
+            Menu("menuEinstFreqTeile");
+            Assert.All(Freq.CurveList, c => Assert.False(c.IsVisible));
+            Menu("menuEinstFreqBetrag");
+            Assert.Equal(new[] { false, true, false }, Freq.CurveList.Select(c => c.IsVisible));
+
+            Menu("menuEinstFreqPfeil");
+            Assert.Empty(Freq.GraphObjList);
+        }
+    }
+}
