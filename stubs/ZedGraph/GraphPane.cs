@@ -69,11 +69,22 @@ namespace ZedGraph
             if (maxAuto) max = Math.Ceiling((dataMax + MaxGrace * range) / step) * step;
         }
 
-        // value to pixel, for a pixel extent that runs from p0 (at Min) to p1 (at Max)
+        // value to pixel and back, for a pixel extent that runs from p0 (at Min) to p1 (at Max)
         internal float ToPixel(double value, float p0, float p1)
         {
             var p = p0 + (value - min) / (max - min) * (p1 - p0);
             return (float)Math.Max(-1e5, Math.Min(1e5, p));
+        }
+
+        internal double FromPixel(float pixel, float p0, float p1)
+        {
+            return min + (pixel - p0) / (p1 - p0) * (max - min);
+        }
+
+        internal void Zoom(double center, double factor)
+        {
+            Min = center - (center - min) * factor;
+            Max = center + (max - center) * factor;
         }
 
         private static double NiceStep(double raw)
@@ -140,6 +151,10 @@ namespace ZedGraph
             return new PointF(XAxis.Scale.ToPixel(x, ChartRect.Left, ChartRect.Right),
                 YAxis.Scale.ToPixel(y, ChartRect.Bottom, ChartRect.Top));
         }
+
+        internal double XValue(float pixel) => XAxis.Scale.FromPixel(pixel, ChartRect.Left, ChartRect.Right);
+
+        internal double YValue(float pixel) => YAxis.Scale.FromPixel(pixel, ChartRect.Bottom, ChartRect.Top);
 
         internal void AxisChange()
         {

@@ -78,6 +78,16 @@ namespace FourierVisualisierung.Tests
             Xdo($"mousemove {at.X} {at.Y} click 1");
         }
 
+        // Ctrl + left drag of the bar of harmonic iPt of the spectrum's curve to the value y
+        private void DragBar(int curve, int iPt, double y)
+        {
+            var graph = Find<ZedGraphControl>("freqGraph");
+            var bar = Freq.Bars().Single(b => b.bar == Freq.CurveList[curve] && b.index == iPt).rect;
+            var from = graph.PointToScreen(Point.Round(new PointF(bar.X + bar.Width / 2, bar.Top)));
+            var to = graph.PointToScreen(Point.Round(Freq.ToPixel(iPt, y)));
+            Xdo($"mousemove {from.X} {from.Y} keydown ctrl mousedown 1 sleep 0.2 mousemove {from.X} {to.Y} sleep 0.2 mouseup 1 keyup ctrl");
+        }
+
         [Fact]
         public void Start_ShowsBothGraphsWithAZeroFunction()
         {
@@ -157,6 +167,40 @@ namespace FourierVisualisierung.Tests
 
             Menu("menuEinstFreqPfeil");
             Assert.Empty(Freq.GraphObjList);
+        }
+
+        [Fact]
+        public void DraggingABar_EditsTheCoefficient()
+        {
+            Menu("menuBeispSinus");
+            PointPairList real = (PointPairList)Freq.CurveList[0].Points, magn = Freq.CurveList[1].Points, imag = Freq.CurveList[2].Points;
+
+            DragBar(1, 1, 2);
+            Assert.Equal(2, magn[1].Y, 1);
+            Assert.Equal(magn[1].Y, imag[1].Y, 12);
+            Assert.Equal(0, real[1].Y);
+            Assert.Equal(2 * magn[1].Y, At(3, 0.25), 9);
+
+            DragBar(0, 1, 0.5);
+            Assert.Equal(0.5, real[1].Y, 1);
+            Assert.Equal(Math.Sqrt(real[1].Y * real[1].Y + imag[1].Y * imag[1].Y), magn[1].Y, 12);
+            Assert.Equal(2 * real[1].Y, At(3, 0), 9);
+        }
+
+        [Fact]
+        public void ZoomingTheSpectrum_LeavesOutTheArrowWhenNIsOutOfView()
+        {
+            N.Value = 1;
+            Pump();
+            var graph = Find<ZedGraphControl>("freqGraph");
+            var at = graph.PointToScreen(new Point(graph.Width * 3 / 4, graph.Height / 2));
+            Xdo($"mousemove {at.X} {at.Y} sleep 0.2 click --repeat 6 --delay 50 4");
+            Assert.True(Freq.XAxis.Scale.Min > 1);
+            Assert.Empty(Freq.GraphObjList);
+
+            Xdo($"click --repeat 6 --delay 50 5");
+            Assert.Equal(-0.5, Freq.XAxis.Scale.Min, 6);
+            Assert.Equal("0", ArrowLabel);
         }
     }
 }
