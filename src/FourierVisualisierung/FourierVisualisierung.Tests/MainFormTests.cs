@@ -4,9 +4,12 @@ namespace FourierVisualisierung.Tests
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Drawing;
+    using System.IO;
     using System.Linq;
     using System.Threading;
     using System.Windows.Forms;
+
+    using NAudio.Wave;
 
     using Xunit;
 
@@ -201,6 +204,55 @@ namespace FourierVisualisierung.Tests
             Xdo($"click --repeat 6 --delay 50 5");
             Assert.Equal(-0.5, Freq.XAxis.Scale.Min, 6);
             Assert.Equal("0", ArrowLabel);
+        }
+
+        // what the sound device (the stand-in) wrote, after it was stopped
+        private static float[] Played()
+        {
+            using (var reader = new WaveFileReader(Path.Combine(Path.GetTempPath(), "FourierVisualisierung.wav")))
+            {
+                Assert.Equal(24000, reader.WaveFormat.SampleRate);
+                var bytes = new byte[reader.Length];
+                reader.Read(bytes, 0, bytes.Length);
+                var samples = new float[bytes.Length / 4];
+                Buffer.BlockCopy(bytes, 0, samples, 0, bytes.Length);
+                return samples;
+            }
+        }
+
+        // Sinus at 800 Hz and volume 30: a period of 30 samples, a peak of 2 * 0.3
+        private static void AssertTone(float[] tone)
+        {
+            Assert.True(tone.Length >= 2400);
+            Assert.Equal(0.6, tone.Max(), 2);
+            for (int i = 0; i < 60; i++)
+            {
+                Assert.Equal(tone[i], tone[i + 30], 5);
+                Assert.Equal(-tone[i], tone[i + 15], 5);
+            }
+        }
+
+        private void Play(CheckBox button)
+        {
+            Click(button);
+            Assert.True(button.Checked);
+            Pump(300);
+            Click(button);
+            Assert.False(button.Checked);
+        }
+
+        [Fact]
+        public void Play_WritesTheToneAndStops()
+        {
+            Menu("menuBeispSinus");
+            Play(Find<CheckBox>("playGesamt"));
+            AssertTone(Played());
+
+            Play(Find<CheckBox>("playSummeN"));
+            Assert.All(Played(), s => Assert.Equal(0, s));
+            N.Value = 1;
+            Play(Find<CheckBox>("playSummeN"));
+            AssertTone(Played());
         }
     }
 }

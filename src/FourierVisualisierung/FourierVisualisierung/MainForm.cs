@@ -168,11 +168,11 @@ namespace FourierVisualisierung
             funcGraph.Invalidate();
 
             #region Play
-            int freqplay = sampleRate / int.Parse(numPlayfreq.Text);
+            int freqplay = sampleRate / int.Parse(numPlayfreq.Text) / 2;
 
             funcN = new Complex[2*freqplay];
             Array.Copy(X, funcN, Math.Min(freqplay, resolution));
-            Array.Copy(X_1N, 0, funcN, freqplay + 1, Math.Min(freqplay, resolution) - 1);
+            Array.Copy(X_1N, resolution - freqplay, funcN, freqplay + 1, Math.Min(freqplay, resolution) - 1);
             Fourier.Inverse(funcN, FourierOptions.NumericalRecipes);
             providers[0].Samples = funcN.Select(c => (float)c.Real).ToArray();
 
