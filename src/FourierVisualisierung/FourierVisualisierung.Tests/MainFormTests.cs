@@ -176,7 +176,7 @@ namespace FourierVisualisierung.Tests
         public void DraggingABar_EditsTheCoefficient()
         {
             Menu("menuBeispSinus");
-            PointPairList real = (PointPairList)Freq.CurveList[0].Points, magn = Freq.CurveList[1].Points, imag = Freq.CurveList[2].Points;
+            PointPairList real = Freq.CurveList[0].Points, magn = Freq.CurveList[1].Points, imag = Freq.CurveList[2].Points;
 
             DragBar(1, 1, 2);
             Assert.Equal(2, magn[1].Y, 1);
