@@ -219,10 +219,10 @@ namespace ZedGraph
                     }
                 }
             }
-            foreach (var bar in Bars())
+            foreach (var bars in Bars().GroupBy(b => b.bar, b => b.rect))
             {
-                using (var brush = new SolidBrush(bar.bar.Color))
-                    g.FillRectangle(brush, bar.rect);
+                using (var brush = new SolidBrush(bars.Key.Color))
+                    g.FillRectangles(brush, bars.ToArray());
             }
             foreach (var obj in GraphObjList)
                 obj.Draw(g, this);

@@ -201,7 +201,7 @@ namespace FourierVisualisierung.Tests
             Assert.True(Freq.XAxis.Scale.Min > 1);
             Assert.Empty(Freq.GraphObjList);
 
-            Xdo($"click --repeat 6 --delay 50 5");
+            Xdo("click --repeat 6 --delay 50 5");
             Assert.Equal(-0.5, Freq.XAxis.Scale.Min, 6);
             Assert.Equal("0", ArrowLabel);
         }
