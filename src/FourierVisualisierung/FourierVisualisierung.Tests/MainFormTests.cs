@@ -188,6 +188,13 @@ namespace FourierVisualisierung.Tests
             Assert.Equal(0.5, real[1].Y, 1);
             Assert.Equal(Math.Sqrt(real[1].Y * real[1].Y + imag[1].Y * imag[1].Y), magn[1].Y, 12);
             Assert.Equal(2 * real[1].Y, At(3, 0), 9);
+
+            // the Betrag of a harmonic that is zero: it has no phase yet and gets the phase 0
+            DragBar(1, 2, 1);
+            Assert.Equal(1, magn[2].Y, 1);
+            Assert.Equal(magn[2].Y, real[2].Y, 12);
+            Assert.Equal(0, imag[2].Y);
+            Assert.Equal(2 * (real[1].Y + real[2].Y), At(3, 0), 9);
         }
 
         [Fact]

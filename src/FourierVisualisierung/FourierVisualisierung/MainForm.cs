@@ -189,6 +189,8 @@ namespace FourierVisualisierung
         {
             if ((int)curve.Tag == 1)
             {
+                // a coefficient of zero has no phase to keep: give it the phase 0
+                if (freqRealList[iPt].Y == 0 && freqImagList[iPt].Y == 0) freqRealList[iPt].Y = 1;
                 var factor = freqMagnList[iPt].Y / Math.Sqrt(Math.Pow(freqRealList[iPt].Y, 2) + Math.Pow(freqImagList[iPt].Y, 2));
                 freqRealList[iPt].Y *= factor;
                 freqImagList[iPt].Y *= factor;
