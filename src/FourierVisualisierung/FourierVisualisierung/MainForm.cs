@@ -62,20 +62,20 @@ namespace FourierVisualisierung
             // first build Real- and Imaginaerteil as 0-functions
             freqRealList = 
                 new PointPairList(Enumerable.Range(0, resolution).Select(i => (double)i).ToArray(), new double[resolution]);
-            ((BarItem)freqGraph.GraphPane.AddBar("Realteil", freqRealList, Color.IndianRed)).Tag = 0;
+            freqGraph.GraphPane.AddBar("Realteil", freqRealList, Color.IndianRed).Tag = 0;
             freqMagnList = new PointPairList(freqRealList);
-            ((BarItem)freqGraph.GraphPane.AddBar("Betrag", freqMagnList, Color.Black)).Tag = 1;
+            freqGraph.GraphPane.AddBar("Betrag", freqMagnList, Color.Black).Tag = 1;
             freqImagList = new PointPairList(freqRealList);
-            ((BarItem)freqGraph.GraphPane.AddBar("Imaginärteil", freqImagList, Color.SlateBlue)).Tag = 0;
+            freqGraph.GraphPane.AddBar("Imaginärteil", freqImagList, Color.SlateBlue).Tag = 0;
 
             // Pfeil soll nicht gemalt werden, wenn der Frequenzgraph gezoomt wird
             menuEinstFreqPfeil.Checked = false; // disable Pfeil-Event
             freqGraph_AxisChange();
             menuEinstFreqPfeil.Checked = true; // enable Pfeil-Event
 
-            ((LineItem)funcGraph.GraphPane.AddCurve("N. Schwingung", null, Color.Red, SymbolType.None)).IsVisible = false;
-            ((LineItem)funcGraph.GraphPane.AddCurve("Summe bis N", null, Color.Green, SymbolType.None)).IsVisible = false;
-            ((LineItem)funcGraph.GraphPane.AddCurve("Summe bis N-1", null, Color.YellowGreen, SymbolType.None)).IsVisible = false;
+            funcGraph.GraphPane.AddCurve("N. Schwingung", null, Color.Red, SymbolType.None).IsVisible = false;
+            funcGraph.GraphPane.AddCurve("Summe bis N", null, Color.Green, SymbolType.None).IsVisible = false;
+            funcGraph.GraphPane.AddCurve("Summe bis N-1", null, Color.YellowGreen, SymbolType.None).IsVisible = false;
             funcGraph.GraphPane.AddCurve("Gesamtfunktion", null, Color.DarkBlue, SymbolType.None);
             funcCurveList = funcGraph.GraphPane.CurveList;
 
